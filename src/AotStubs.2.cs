@@ -9,8 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// of an operator together with the matching StaticFunctionInvoker, so both the operator and
     /// that invoker instantiation exist in an IL2CPP player.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Truth test for Cloth, reached through UnityEngine.Object's implicit bool operator.

@@ -4,8 +4,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// Preserve on the class keeps this type through managed code stripping, alongside the Preserve
     /// on every stub method below.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub pairs one operator with the invoker shape used to call it. The method name

@@ -9,8 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// <summary>
 	/// Don't let Mono Linker/IL2CPP remove required members via referencing from here.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub only has to be referenced in the build to keep its members; it is never meant

@@ -6,8 +6,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// code for both. Without the stubs, the linker may strip code that graphs reach only through
     /// reflection.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The attribute is repeated on every method so the linker keeps each stub, not only the
