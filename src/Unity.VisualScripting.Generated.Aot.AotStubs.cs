@@ -253,6 +253,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Vector3_op_UnaryNegation()
 		{
 			Vector3 a = default(Vector3);
+			_ = -a;
 			var invoker0 = new StaticFunctionInvoker<Vector3, Vector3>(null);
 			invoker0.Invoke(null, a);
 			invoker0.Invoke(null);
@@ -398,6 +399,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Vector2_op_UnaryNegation()
 		{
 			Vector2 a = default(Vector2);
+			_ = -a;
 			var invoker0 = new StaticFunctionInvoker<Vector2, Vector2>(null);
 			invoker0.Invoke(null, a);
 			invoker0.Invoke(null);
@@ -496,6 +498,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Vector4_op_UnaryNegation()
 		{
 			Vector4 a = default(Vector4);
+			_ = -a;
 			var invoker0 = new StaticFunctionInvoker<Vector4, Vector4>(null);
 			invoker0.Invoke(null, a);
 			invoker0.Invoke(null);

@@ -88,6 +88,7 @@ namespace UnityEngine
 
         public static Vector2 operator +(Vector2 a, Vector2 b) => new Vector2 { x = a.x + b.x, y = a.y + b.y };
         public static Vector2 operator -(Vector2 a, Vector2 b) => new Vector2 { x = a.x - b.x, y = a.y - b.y };
+        public static Vector2 operator -(Vector2 a) => new Vector2 { x = -a.x, y = -a.y };
         public static Vector2 operator *(Vector2 a, Vector2 b) => new Vector2 { x = a.x * b.x, y = a.y * b.y };
         public static Vector2 operator /(Vector2 a, Vector2 b) => new Vector2 { x = a.x / b.x, y = a.y / b.y };
         public static Vector2 operator *(Vector2 a, float d) => new Vector2 { x = a.x * d, y = a.y * d };
@@ -107,6 +108,7 @@ namespace UnityEngine
 
         public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3 { x = a.x + b.x, y = a.y + b.y, z = a.z + b.z };
         public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3 { x = a.x - b.x, y = a.y - b.y, z = a.z - b.z };
+        public static Vector3 operator -(Vector3 a) => new Vector3 { x = -a.x, y = -a.y, z = -a.z };
         public static Vector3 operator *(Vector3 a, float d) => new Vector3 { x = a.x * d, y = a.y * d, z = a.z * d };
         public static Vector3 operator *(float d, Vector3 a) => a * d;
         public static Vector3 operator /(Vector3 a, float d) => new Vector3 { x = a.x / d, y = a.y / d, z = a.z / d };
@@ -130,6 +132,7 @@ namespace UnityEngine
 
         public static Vector4 operator +(Vector4 a, Vector4 b) => new Vector4 { x = a.x + b.x, y = a.y + b.y, z = a.z + b.z, w = a.w + b.w };
         public static Vector4 operator -(Vector4 a, Vector4 b) => new Vector4 { x = a.x - b.x, y = a.y - b.y, z = a.z - b.z, w = a.w - b.w };
+        public static Vector4 operator -(Vector4 a) => new Vector4 { x = -a.x, y = -a.y, z = -a.z, w = -a.w };
         public static Vector4 operator *(Vector4 a, float d) => new Vector4 { x = a.x * d, y = a.y * d, z = a.z * d, w = a.w * d };
         public static Vector4 operator *(float d, Vector4 a) => a * d;
         public static Vector4 operator /(Vector4 a, float d) => new Vector4 { x = a.x / d, y = a.y / d, z = a.z / d, w = a.w / d };
