@@ -29,7 +29,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
             // Invoke is called with a typed operand so that this overload is referenced and kept
             // along with the constructor.
-            invoker.Invoke(null, (UnityEngine.Object)Cloth_0);
+            invoker.Invoke(null, Cloth_0);
             // This second call passes only the target, so the other Invoke entry point is
             // referenced as well. Every stub makes both calls for the same reason.
             invoker.Invoke(null);
@@ -48,7 +48,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Two operands plus a bool result need a three-argument invoker. The one-operand type
             // in the truth-test stub is a different closed type and does not cover this one.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)Cloth_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, Cloth_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -62,7 +62,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Binds to UnityEngine.Object.op_Inequality. With both sides null it returns false.
             var b0 = Cloth_0 != Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)Cloth_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, Cloth_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -75,7 +75,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Camera_0 = default(UnityEngine.Camera);
             var b0 = (bool) Camera_0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)Camera_0);
+            invoker.Invoke(null, Camera_0);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -88,7 +88,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = Camera_0 == Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)Camera_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, Camera_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -101,7 +101,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = Camera_0 != Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)Camera_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, Camera_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -113,7 +113,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object FlareLayer_0 = default(UnityEngine.FlareLayer);
             var b0 = (bool) FlareLayer_0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)FlareLayer_0);
+            invoker.Invoke(null, FlareLayer_0);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -126,7 +126,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = FlareLayer_0 == Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)FlareLayer_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, FlareLayer_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -139,7 +139,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = FlareLayer_0 != Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)FlareLayer_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, FlareLayer_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -151,7 +151,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object ReflectionProbe_0 = default(UnityEngine.ReflectionProbe);
             var b0 = (bool) ReflectionProbe_0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)ReflectionProbe_0);
+            invoker.Invoke(null, ReflectionProbe_0);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -164,7 +164,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = ReflectionProbe_0 == Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)ReflectionProbe_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, ReflectionProbe_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -177,7 +177,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = ReflectionProbe_0 != Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)ReflectionProbe_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, ReflectionProbe_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -196,7 +196,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // share generic code across value-type arguments, so this exact instantiation has to
             // appear in compiled code to exist in the build at all.
             var invoker = new StaticFunctionInvoker<UnityEngine.Bounds,UnityEngine.Bounds,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Bounds)Bounds_0, (UnityEngine.Bounds)Bounds_1);
+            invoker.Invoke(null, Bounds_0, Bounds_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -210,7 +210,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Bounds Bounds_1 = default(UnityEngine.Bounds);
             var b0 = Bounds_0 != Bounds_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Bounds,UnityEngine.Bounds,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Bounds)Bounds_0, (UnityEngine.Bounds)Bounds_1);
+            invoker.Invoke(null, Bounds_0, Bounds_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -227,7 +227,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Closed over Rect, another value type, so this instantiation needs its own mention,
             // just as the Bounds one does.
             var invoker = new StaticFunctionInvoker<UnityEngine.Rect,UnityEngine.Rect,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Rect)Rect_0, (UnityEngine.Rect)Rect_1);
+            invoker.Invoke(null, Rect_0, Rect_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -241,7 +241,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Rect Rect_1 = default(UnityEngine.Rect);
             var b0 = Rect_0 == Rect_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Rect,UnityEngine.Rect,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Rect)Rect_0, (UnityEngine.Rect)Rect_1);
+            invoker.Invoke(null, Rect_0, Rect_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -254,7 +254,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object LightingSettings_0 = default(UnityEngine.LightingSettings);
             var b0 = (bool) LightingSettings_0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)LightingSettings_0);
+            invoker.Invoke(null, LightingSettings_0);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -267,7 +267,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = LightingSettings_0 == Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)LightingSettings_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, LightingSettings_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = LightingSettings_0 != Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)LightingSettings_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, LightingSettings_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -292,7 +292,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object BillboardAsset_0 = default(UnityEngine.BillboardAsset);
             var b0 = (bool) BillboardAsset_0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)BillboardAsset_0);
+            invoker.Invoke(null, BillboardAsset_0);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -305,7 +305,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = BillboardAsset_0 == Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)BillboardAsset_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, BillboardAsset_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -318,7 +318,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = BillboardAsset_0 != Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)BillboardAsset_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, BillboardAsset_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -330,7 +330,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object BillboardRenderer_0 = default(UnityEngine.BillboardRenderer);
             var b0 = (bool) BillboardRenderer_0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)BillboardRenderer_0);
+            invoker.Invoke(null, BillboardRenderer_0);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -343,7 +343,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = BillboardRenderer_0 == Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)BillboardRenderer_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, BillboardRenderer_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -356,7 +356,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = BillboardRenderer_0 != Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)BillboardRenderer_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, BillboardRenderer_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -369,7 +369,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object LightmapSettings_0 = default(UnityEngine.LightmapSettings);
             var b0 = (bool) LightmapSettings_0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)LightmapSettings_0);
+            invoker.Invoke(null, LightmapSettings_0);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -382,7 +382,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = LightmapSettings_0 == Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)LightmapSettings_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, LightmapSettings_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -395,7 +395,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = LightmapSettings_0 != Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)LightmapSettings_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, LightmapSettings_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -407,7 +407,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object LightProbes_0 = default(UnityEngine.LightProbes);
             var b0 = (bool) LightProbes_0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)LightProbes_0);
+            invoker.Invoke(null, LightProbes_0);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -420,7 +420,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = LightProbes_0 == Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)LightProbes_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, LightProbes_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -433,7 +433,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = LightProbes_0 != Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)LightProbes_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, LightProbes_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -446,7 +446,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object QualitySettings_0 = default(UnityEngine.QualitySettings);
             var b0 = (bool) QualitySettings_0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)QualitySettings_0);
+            invoker.Invoke(null, QualitySettings_0);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -459,7 +459,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = QualitySettings_0 == Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)QualitySettings_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, QualitySettings_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -472,7 +472,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = QualitySettings_0 != Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)QualitySettings_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, QualitySettings_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -484,7 +484,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Mesh_0 = default(UnityEngine.Mesh);
             var b0 = (bool) Mesh_0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)Mesh_0);
+            invoker.Invoke(null, Mesh_0);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -497,7 +497,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = Mesh_0 == Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)Mesh_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, Mesh_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -510,7 +510,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = Mesh_0 != Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)Mesh_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, Mesh_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -523,7 +523,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Renderer_0 = default(UnityEngine.Renderer);
             var b0 = (bool) Renderer_0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)Renderer_0);
+            invoker.Invoke(null, Renderer_0);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -536,7 +536,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = Renderer_0 == Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)Renderer_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, Renderer_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -549,7 +549,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = Renderer_0 != Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)Renderer_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, Renderer_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -561,7 +561,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Projector_0 = default(UnityEngine.Projector);
             var b0 = (bool) Projector_0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)Projector_0);
+            invoker.Invoke(null, Projector_0);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -574,7 +574,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = Projector_0 == Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)Projector_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, Projector_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -587,7 +587,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = Projector_0 != Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)Projector_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, Projector_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -599,7 +599,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Shader_0 = default(UnityEngine.Shader);
             var b0 = (bool) Shader_0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)Shader_0);
+            invoker.Invoke(null, Shader_0);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -612,7 +612,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = Shader_0 == Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)Shader_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, Shader_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -625,7 +625,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = Shader_0 != Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)Shader_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, Shader_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -637,7 +637,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object TrailRenderer_0 = default(UnityEngine.TrailRenderer);
             var b0 = (bool) TrailRenderer_0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)TrailRenderer_0);
+            invoker.Invoke(null, TrailRenderer_0);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -650,7 +650,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = TrailRenderer_0 == Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)TrailRenderer_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, TrailRenderer_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -663,7 +663,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = TrailRenderer_0 != Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)TrailRenderer_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, TrailRenderer_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -675,7 +675,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object LineRenderer_0 = default(UnityEngine.LineRenderer);
             var b0 = (bool) LineRenderer_0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)LineRenderer_0);
+            invoker.Invoke(null, LineRenderer_0);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -688,7 +688,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = LineRenderer_0 == Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)LineRenderer_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, LineRenderer_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -701,7 +701,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = LineRenderer_0 != Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)LineRenderer_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, LineRenderer_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -714,7 +714,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object RenderSettings_0 = default(UnityEngine.RenderSettings);
             var b0 = (bool) RenderSettings_0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)RenderSettings_0);
+            invoker.Invoke(null, RenderSettings_0);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -727,7 +727,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = RenderSettings_0 == Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)RenderSettings_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, RenderSettings_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -740,7 +740,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = RenderSettings_0 != Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)RenderSettings_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, RenderSettings_0, Object_1);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -752,7 +752,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Material_0 = default(UnityEngine.Material);
             var b0 = (bool) Material_0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)Material_0);
+            invoker.Invoke(null, Material_0);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -766,7 +766,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object Object_1 = default(UnityEngine.Object);
             var b0 = Material_0 == Object_1;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(default(System.Reflection.MethodInfo));
-            invoker.Invoke(null, (UnityEngine.Object)Material_0, (UnityEngine.Object)Object_1);
+            invoker.Invoke(null, Material_0, Object_1);
             invoker.Invoke(null);
         }
     }
