@@ -35,15 +35,15 @@ namespace Unity.VisualScripting.Generated.Aot
             // parameters and a Boolean result. If they differ, a different instantiation is kept
             // and the graph's call still has no code. The MethodInfo passed is null, because the
             // object is built only for its type.
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
             // The two calls reference two Invoke overloads, one with explicit operands and one
             // with only the leading argument. Both need native code for this instantiation. The
             // leading argument is left as default in both calls.
-            method.Invoke(default, lhs, rhs);
+            invoker.Invoke(default, lhs, rhs);
             // Removing either call leaves that overload without compiled code for these type
             // arguments.
-            method.Invoke(default);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -61,10 +61,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // This uses the same instantiation as the equality stub, since != has the same
             // signature: two UnityEngine.Object operands and a Boolean result.
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -82,12 +82,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // The one-operand shape matches the conversion: one UnityEngine.Object in, one Boolean
             // out. The two-operand invoker above does not cover it, because it is a different
             // closed type.
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
             // As with the comparison stubs, both Invoke overloads are referenced so each is
             // compiled for this instantiation.
-            method.Invoke(default, unityEngineObject);
-            method.Invoke(default);
+            invoker.Invoke(default, unityEngineObject);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -101,10 +101,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs == rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -117,10 +117,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs != rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -133,10 +133,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var unityEngineObject = default(global::UnityEngine.Object);
             _ = (bool)unityEngineObject;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, unityEngineObject);
-            method.Invoke(default);
+            invoker.Invoke(default, unityEngineObject);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -146,10 +146,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs == rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -159,10 +159,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs != rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -175,10 +175,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var unityEngineObject = default(global::UnityEngine.Object);
             _ = (bool)unityEngineObject;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, unityEngineObject);
-            method.Invoke(default);
+            invoker.Invoke(default, unityEngineObject);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -188,10 +188,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs == rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -201,10 +201,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs != rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -217,10 +217,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var unityEngineObject = default(global::UnityEngine.Object);
             _ = (bool)unityEngineObject;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, unityEngineObject);
-            method.Invoke(default);
+            invoker.Invoke(default, unityEngineObject);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -230,10 +230,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs == rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -243,10 +243,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs != rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -258,10 +258,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var unityEngineObject = default(global::UnityEngine.Object);
             _ = (bool)unityEngineObject;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, unityEngineObject);
-            method.Invoke(default);
+            invoker.Invoke(default, unityEngineObject);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -271,10 +271,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs == rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -284,10 +284,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs != rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -299,10 +299,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var unityEngineObject = default(global::UnityEngine.Object);
             _ = (bool)unityEngineObject;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, unityEngineObject);
-            method.Invoke(default);
+            invoker.Invoke(default, unityEngineObject);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -312,10 +312,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs == rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -325,10 +325,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs != rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -340,10 +340,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var unityEngineObject = default(global::UnityEngine.Object);
             _ = (bool)unityEngineObject;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, unityEngineObject);
-            method.Invoke(default);
+            invoker.Invoke(default, unityEngineObject);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -353,10 +353,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs == rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -366,10 +366,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs != rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -381,10 +381,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var unityEngineObject = default(global::UnityEngine.Object);
             _ = (bool)unityEngineObject;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, unityEngineObject);
-            method.Invoke(default);
+            invoker.Invoke(default, unityEngineObject);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -394,10 +394,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs == rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -407,10 +407,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs != rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -422,10 +422,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var unityEngineObject = default(global::UnityEngine.Object);
             _ = (bool)unityEngineObject;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, unityEngineObject);
-            method.Invoke(default);
+            invoker.Invoke(default, unityEngineObject);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -435,10 +435,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs == rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -448,10 +448,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs != rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -463,10 +463,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var unityEngineObject = default(global::UnityEngine.Object);
             _ = (bool)unityEngineObject;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, unityEngineObject);
-            method.Invoke(default);
+            invoker.Invoke(default, unityEngineObject);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -476,10 +476,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs == rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -489,10 +489,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs != rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -504,10 +504,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var unityEngineObject = default(global::UnityEngine.Object);
             _ = (bool)unityEngineObject;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, unityEngineObject);
-            method.Invoke(default);
+            invoker.Invoke(default, unityEngineObject);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -517,10 +517,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs == rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -530,10 +530,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs != rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -545,10 +545,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var unityEngineObject = default(global::UnityEngine.Object);
             _ = (bool)unityEngineObject;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, unityEngineObject);
-            method.Invoke(default);
+            invoker.Invoke(default, unityEngineObject);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -558,10 +558,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs == rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -571,10 +571,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs != rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -586,10 +586,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var unityEngineObject = default(global::UnityEngine.Object);
             _ = (bool)unityEngineObject;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, unityEngineObject);
-            method.Invoke(default);
+            invoker.Invoke(default, unityEngineObject);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -599,10 +599,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs == rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -612,10 +612,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs != rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -627,10 +627,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var unityEngineObject = default(global::UnityEngine.Object);
             _ = (bool)unityEngineObject;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, unityEngineObject);
-            method.Invoke(default);
+            invoker.Invoke(default, unityEngineObject);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -640,10 +640,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs == rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -653,10 +653,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs != rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -669,10 +669,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var unityEngineObject = default(global::UnityEngine.Object);
             _ = (bool)unityEngineObject;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, unityEngineObject);
-            method.Invoke(default);
+            invoker.Invoke(default, unityEngineObject);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -682,10 +682,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs == rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -695,10 +695,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs != rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -711,10 +711,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var unityEngineObject = default(global::UnityEngine.Object);
             _ = (bool)unityEngineObject;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, unityEngineObject);
-            method.Invoke(default);
+            invoker.Invoke(default, unityEngineObject);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -724,10 +724,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs == rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -737,10 +737,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs != rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -752,10 +752,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var unityEngineObject = default(global::UnityEngine.Object);
             _ = (bool)unityEngineObject;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, unityEngineObject);
-            method.Invoke(default);
+            invoker.Invoke(default, unityEngineObject);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -765,10 +765,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs == rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -778,10 +778,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs != rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -793,10 +793,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var unityEngineObject = default(global::UnityEngine.Object);
             _ = (bool)unityEngineObject;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, unityEngineObject);
-            method.Invoke(default);
+            invoker.Invoke(default, unityEngineObject);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -806,10 +806,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs == rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -819,10 +819,10 @@ namespace Unity.VisualScripting.Generated.Aot
             var rhs = default(global::UnityEngine.Object);
             _ = lhs != rhs;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, lhs, rhs);
-            method.Invoke(default);
+            invoker.Invoke(default, lhs, rhs);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -837,10 +837,10 @@ namespace Unity.VisualScripting.Generated.Aot
             // value gives false.
             _ = (bool)unityEngineObject;
 
-            var method = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::System.Boolean>(default(global::System.Reflection.MethodInfo));
 
-            method.Invoke(default, unityEngineObject);
-            method.Invoke(default);
+            invoker.Invoke(default, unityEngineObject);
+            invoker.Invoke(default);
         }
     }
 }

@@ -33,13 +33,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // type arguments mirror the operator: two Object parameters and a bool result.
             // Changing any of them produces a different instantiation that no longer matches the
             // operator's signature.
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             // This is the typed overload taking both operands, so its generic code is compiled for
             // this instantiation. The target is null because the operator is static.
-            method__.Invoke(null, a0, a1);
+            invoker.Invoke(null, a0, a1);
             // With only the target argument, this call binds to a different Invoke overload than
             // the typed one above, so that path is compiled as well.
-            method__.Invoke(null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -52,11 +52,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // This is the one-parameter variant: the type arguments match the conversion, with one
             // Object in and bool out.
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0);
             // This is the same pair of calls as in the comparison stubs: the typed overload, then
             // the overload taking only the target.
-            method__.Invoke(null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -71,9 +71,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The type arguments are the same as for inequality, since == and != share the
             // signature. It is still a separate stub because the operator call on the line above
             // differs.
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -83,9 +83,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 != a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -94,9 +94,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default;
             _ = (bool)a0;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -106,9 +106,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 == a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -118,9 +118,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 != a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -129,9 +129,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default;
             _ = (bool)a0;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -141,9 +141,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 == a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -153,9 +153,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 != a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -164,9 +164,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default;
             _ = (bool)a0;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -176,9 +176,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 == a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -188,9 +188,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 != a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -204,9 +204,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default;
             _ = (bool)a0;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -216,9 +216,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 == a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -228,9 +228,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 != a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -239,9 +239,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default;
             _ = (bool)a0;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -251,9 +251,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 == a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -263,9 +263,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 != a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -274,9 +274,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default;
             _ = (bool)a0;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -286,9 +286,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 == a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -298,9 +298,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 != a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -309,9 +309,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default;
             _ = (bool)a0;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -321,9 +321,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 == a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -333,9 +333,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 != a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -349,9 +349,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default;
             _ = (bool)a0;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -361,9 +361,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 == a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -373,9 +373,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 != a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -384,9 +384,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default;
             _ = (bool)a0;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -396,9 +396,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 == a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -408,9 +408,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 != a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -419,9 +419,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default;
             _ = (bool)a0;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -431,9 +431,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 == a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -443,9 +443,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 != a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -454,9 +454,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default;
             _ = (bool)a0;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -466,9 +466,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 == a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -478,9 +478,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 != a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -489,9 +489,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default;
             _ = (bool)a0;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -501,9 +501,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 == a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -513,9 +513,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 != a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -524,9 +524,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default;
             _ = (bool)a0;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -536,9 +536,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 == a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -548,9 +548,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 != a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -559,9 +559,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default;
             _ = (bool)a0;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -571,9 +571,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 == a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -583,9 +583,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 != a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -594,9 +594,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default;
             _ = (bool)a0;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -606,9 +606,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 == a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -618,9 +618,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 != a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -629,9 +629,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default;
             _ = (bool)a0;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -641,9 +641,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 == a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -653,9 +653,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 != a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -664,9 +664,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default;
             _ = (bool)a0;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -676,9 +676,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 == a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -688,9 +688,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 != a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -699,9 +699,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default;
             _ = (bool)a0;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -711,9 +711,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 == a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -723,9 +723,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = default;
             _ = a0 != a1;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0, a1);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0, a1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -734,9 +734,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default;
             _ = (bool)a0;
 
-            var method__ = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            method__.Invoke(null, a0);
-            method__.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, a0);
+            invoker.Invoke(null);
         }
 
     }
