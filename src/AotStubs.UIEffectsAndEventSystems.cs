@@ -22,7 +22,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			// name changes nothing in the compiled call. Null defaults are enough here because
 			// only the types have to appear, not real objects.
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			// Writing the comparison out puts a static call to UnityEngine.Object's equality
 			// operator into compiled code. Unity's == treats a destroyed object as equal to null,
 			// so a graph gets the same answer here as a script would.
@@ -45,7 +44,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Slider_op_Inequality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			// Two null operands give false here, and a live object compared with null gives true.
 			var result = (Arg0 != Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -60,7 +58,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Text_op_Implicit()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object);
 			// The conversion returns false for null and for a destroyed object, so with the null
 			// default here it evaluates to false.
 			var result = (bool)(Arg0);
@@ -79,7 +76,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Text_op_Equality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			// Equality is by identity of the engine object, not by field values. Two distinct Text
 			// components with identical settings compare unequal.
 			var result = (Arg0 == Arg1);
@@ -91,7 +87,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Text_op_Inequality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 != Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -105,7 +100,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Toggle_op_Implicit()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object);
 			var result = (bool)(Arg0);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0);
@@ -115,7 +109,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Toggle_op_Equality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 == Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -125,7 +118,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Toggle_op_Inequality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 != Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -138,7 +130,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ToggleGroup_op_Implicit()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object);
 			var result = (bool)(Arg0);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0);
@@ -148,7 +139,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ToggleGroup_op_Equality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 == Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -158,7 +148,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ToggleGroup_op_Inequality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 != Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -173,7 +162,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_BaseMeshEffect_op_Implicit()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object);
 			var result = (bool)(Arg0);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0);
@@ -183,7 +171,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_BaseMeshEffect_op_Equality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 == Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -193,7 +180,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_BaseMeshEffect_op_Inequality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 != Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -203,7 +189,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Outline_op_Implicit()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object);
 			var result = (bool)(Arg0);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0);
@@ -213,7 +198,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Outline_op_Equality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 == Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -223,7 +207,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Outline_op_Inequality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 != Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -233,7 +216,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_PositionAsUV1_op_Implicit()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object);
 			var result = (bool)(Arg0);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0);
@@ -243,7 +225,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_PositionAsUV1_op_Equality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 == Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -253,7 +234,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_PositionAsUV1_op_Inequality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 != Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -263,7 +243,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Shadow_op_Implicit()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object);
 			var result = (bool)(Arg0);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0);
@@ -273,7 +252,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Shadow_op_Equality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 == Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -283,7 +261,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Shadow_op_Inequality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 != Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -297,7 +274,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object);
 			var result = (bool)(Arg0);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0);
@@ -307,7 +283,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelEventHandler_op_Equality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 == Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -317,7 +292,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelEventHandler_op_Inequality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 != Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -327,7 +301,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object);
 			var result = (bool)(Arg0);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0);
@@ -337,7 +310,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelRaycaster_op_Equality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 == Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -347,7 +319,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelRaycaster_op_Inequality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 != Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -361,7 +332,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_EventSystem_op_Implicit()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object);
 			var result = (bool)(Arg0);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0);
@@ -371,7 +341,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_EventSystem_op_Equality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 == Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -381,7 +350,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_EventSystem_op_Inequality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 != Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -391,7 +359,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_EventTrigger_op_Implicit()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object);
 			var result = (bool)(Arg0);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0);
@@ -401,7 +368,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_EventTrigger_op_Equality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 == Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -411,7 +377,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_EventTrigger_op_Inequality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 != Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -421,7 +386,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_BaseInput_op_Implicit()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object);
 			var result = (bool)(Arg0);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0);
@@ -431,7 +395,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_BaseInput_op_Equality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 == Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -441,7 +404,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_BaseInput_op_Inequality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 != Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -455,7 +417,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object);
 			var result = (bool)(Arg0);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0);
@@ -465,7 +426,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_BaseInputModule_op_Equality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 == Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -475,7 +435,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_BaseInputModule_op_Inequality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 != Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -485,7 +444,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object);
 			var result = (bool)(Arg0);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0);
@@ -495,7 +453,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_PointerInputModule_op_Equality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 == Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -505,7 +462,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_PointerInputModule_op_Inequality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 != Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -515,7 +471,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object);
 			var result = (bool)(Arg0);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0);
@@ -525,7 +480,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_StandaloneInputModule_op_Equality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 == Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -535,7 +489,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_StandaloneInputModule_op_Inequality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 != Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -549,7 +502,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object);
 			var result = (bool)(Arg0);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0);
@@ -559,7 +511,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_BaseRaycaster_op_Equality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 == Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -569,7 +520,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_BaseRaycaster_op_Inequality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 != Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -579,7 +529,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object);
 			var result = (bool)(Arg0);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0);
@@ -589,7 +538,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Equality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 == Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -599,7 +547,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Inequality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 != Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -609,7 +556,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object);
 			var result = (bool)(Arg0);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0);
@@ -619,7 +565,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Equality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 == Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -629,7 +574,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Inequality()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object); UnityEngine.Object Arg1 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object); Arg1 = default(UnityEngine.Object);
 			var result = (Arg0 != Arg1);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0, Arg1);
@@ -643,7 +587,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_UIBehaviour_op_Implicit()
 		{
 			UnityEngine.Object Arg0 = default(UnityEngine.Object);
-			Arg0 = default(UnityEngine.Object);
 			var result = (bool)(Arg0);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, Arg0);
