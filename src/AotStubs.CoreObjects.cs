@@ -30,7 +30,7 @@ namespace Unity.VisualScripting.Generated.Aot
                 // bind to Vector4.op_Division. The stripper then sees a direct reference and keeps
                 // the operator. The local is never read. In a real call, (2, 4, 6, 8) / 2 gives
                 // (1, 2, 3, 4), with each component divided.
-                UnityEngine.Vector4 __result = target / arg0;
+                UnityEngine.Vector4 result = target / arg0;
                 // Passing the target plus one argument of the exact operand types references the
                 // typed Invoke form for this instantiation.
                 invoker.Invoke(null, target, arg0);
@@ -54,7 +54,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var target = default(UnityEngine.Vector4);
                 var arg0 = default(UnityEngine.Vector4);
-                System.Boolean __result = target == arg0;
+                System.Boolean result = target == arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -70,7 +70,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var target = default(UnityEngine.Vector4);
                 var arg0 = default(UnityEngine.Vector4);
-                System.Boolean __result = target != arg0;
+                System.Boolean result = target != arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -84,7 +84,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // SIG: UnityEngine.Vector4 UnityEngine.Vector4.op_Implicit(UnityEngine.Vector3)
             {
                 var target = default(UnityEngine.Vector3);
-                UnityEngine.Vector4 __result = target;
+                UnityEngine.Vector4 result = target;
                 invoker.Invoke(null, target);
             }
             invoker.Invoke(null);
@@ -104,7 +104,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var target = default(UnityEngine.Vector4);
                 // Vector4 to Vector3 drops w, so (1, 2, 3, 4) becomes (1, 2, 3).
-                UnityEngine.Vector3 __result = target;
+                UnityEngine.Vector3 result = target;
                 invoker.Invoke(null, target);
             }
             invoker.Invoke(null);
@@ -118,7 +118,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var target = default(UnityEngine.Vector2);
                 // Vector2 to Vector4 fills z and w with zero, so (5, 6) becomes (5, 6, 0, 0).
-                UnityEngine.Vector4 __result = target;
+                UnityEngine.Vector4 result = target;
                 invoker.Invoke(null, target);
             }
             invoker.Invoke(null);
@@ -138,7 +138,7 @@ namespace Unity.VisualScripting.Generated.Aot
                 // Object and not as Behaviour. It yields false for null and for an engine object
                 // that has been destroyed.
                 UnityEngine.Object target = null;
-                System.Boolean __result = target;
+                System.Boolean result = target;
                 invoker.Invoke(null, target);
             }
             invoker.Invoke(null);
@@ -154,7 +154,7 @@ namespace Unity.VisualScripting.Generated.Aot
                 UnityEngine.Object arg0 = null;
                 // This binds UnityEngine.Object's ==, not plain reference equality. So a destroyed
                 // object compares equal to null even while a managed reference to it still exists.
-                System.Boolean __result = target == arg0;
+                System.Boolean result = target == arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -170,7 +170,7 @@ namespace Unity.VisualScripting.Generated.Aot
                 UnityEngine.Object arg0 = null;
                 // Inequality is the negation of that same engine check. A destroyed object
                 // compared with null gives false here.
-                System.Boolean __result = target != arg0;
+                System.Boolean result = target != arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -187,7 +187,7 @@ namespace Unity.VisualScripting.Generated.Aot
                 UnityEngine.Object target = null;
                 // The bool conversion here is the engine check on the object, not a null test
                 // alone.
-                System.Boolean __result = target;
+                System.Boolean result = target;
                 invoker.Invoke(null, target);
             }
             invoker.Invoke(null);
@@ -201,7 +201,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target == arg0;
+                System.Boolean result = target == arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -215,7 +215,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target != arg0;
+                System.Boolean result = target != arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -230,7 +230,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // SIG: System.Boolean UnityEngine.GameObject.op_Implicit(UnityEngine.Object)
             {
                 UnityEngine.Object target = null;
-                System.Boolean __result = target;
+                System.Boolean result = target;
                 invoker.Invoke(null, target);
             }
             invoker.Invoke(null);
@@ -244,7 +244,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target == arg0;
+                System.Boolean result = target == arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -258,7 +258,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target != arg0;
+                System.Boolean result = target != arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -275,7 +275,7 @@ namespace Unity.VisualScripting.Generated.Aot
                 var target = default(UnityEngine.LayerMask);
                 // A LayerMask converts to its bit field. A mask holding layers 0 and 3 gives 1 | 8
                 // = 9.
-                System.Int32 __result = target;
+                System.Int32 result = target;
                 invoker.Invoke(null, target);
             }
             invoker.Invoke(null);
@@ -292,7 +292,7 @@ namespace Unity.VisualScripting.Generated.Aot
                 var target = default(System.Int32);
                 // The reverse conversion reads the int as that bit field, so 9 selects layers 0
                 // and 3.
-                UnityEngine.LayerMask __result = target;
+                UnityEngine.LayerMask result = target;
                 invoker.Invoke(null, target);
             }
             invoker.Invoke(null);
@@ -306,7 +306,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // SIG: System.Boolean UnityEngine.MonoBehaviour.op_Implicit(UnityEngine.Object)
             {
                 UnityEngine.Object target = null;
-                System.Boolean __result = target;
+                System.Boolean result = target;
                 invoker.Invoke(null, target);
             }
             invoker.Invoke(null);
@@ -320,7 +320,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target == arg0;
+                System.Boolean result = target == arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -334,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target != arg0;
+                System.Boolean result = target != arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -349,7 +349,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // SIG: System.Boolean UnityEngine.ScriptableObject.op_Implicit(UnityEngine.Object)
             {
                 UnityEngine.Object target = null;
-                System.Boolean __result = target;
+                System.Boolean result = target;
                 invoker.Invoke(null, target);
             }
             invoker.Invoke(null);
@@ -363,7 +363,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target == arg0;
+                System.Boolean result = target == arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -377,7 +377,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target != arg0;
+                System.Boolean result = target != arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -390,7 +390,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // SIG: System.Boolean UnityEngine.TextAsset.op_Implicit(UnityEngine.Object)
             {
                 UnityEngine.Object target = null;
-                System.Boolean __result = target;
+                System.Boolean result = target;
                 invoker.Invoke(null, target);
             }
             invoker.Invoke(null);
@@ -404,7 +404,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target == arg0;
+                System.Boolean result = target == arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -418,7 +418,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target != arg0;
+                System.Boolean result = target != arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -433,7 +433,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // SIG: System.Boolean UnityEngine.Object.op_Implicit(UnityEngine.Object)
             {
                 UnityEngine.Object target = null;
-                System.Boolean __result = target;
+                System.Boolean result = target;
                 invoker.Invoke(null, target);
             }
             invoker.Invoke(null);
@@ -449,7 +449,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target == arg0;
+                System.Boolean result = target == arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -463,7 +463,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target != arg0;
+                System.Boolean result = target != arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -476,7 +476,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // SIG: System.Boolean UnityEngine.ComputeShader.op_Implicit(UnityEngine.Object)
             {
                 UnityEngine.Object target = null;
-                System.Boolean __result = target;
+                System.Boolean result = target;
                 invoker.Invoke(null, target);
             }
             invoker.Invoke(null);
@@ -490,7 +490,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target == arg0;
+                System.Boolean result = target == arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -504,7 +504,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target != arg0;
+                System.Boolean result = target != arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -517,7 +517,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // SIG: System.Boolean UnityEngine.ShaderVariantCollection.op_Implicit(UnityEngine.Object)
             {
                 UnityEngine.Object target = null;
-                System.Boolean __result = target;
+                System.Boolean result = target;
                 invoker.Invoke(null, target);
             }
             invoker.Invoke(null);
@@ -531,7 +531,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target == arg0;
+                System.Boolean result = target == arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -545,7 +545,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target != arg0;
+                System.Boolean result = target != arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -560,7 +560,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // SIG: System.Boolean UnityEngine.RectTransform.op_Implicit(UnityEngine.Object)
             {
                 UnityEngine.Object target = null;
-                System.Boolean __result = target;
+                System.Boolean result = target;
                 invoker.Invoke(null, target);
             }
             invoker.Invoke(null);
@@ -574,7 +574,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target == arg0;
+                System.Boolean result = target == arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -588,7 +588,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target != arg0;
+                System.Boolean result = target != arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -601,7 +601,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // SIG: System.Boolean UnityEngine.Transform.op_Implicit(UnityEngine.Object)
             {
                 UnityEngine.Object target = null;
-                System.Boolean __result = target;
+                System.Boolean result = target;
                 invoker.Invoke(null, target);
             }
             invoker.Invoke(null);
@@ -615,7 +615,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target == arg0;
+                System.Boolean result = target == arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -629,7 +629,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target != arg0;
+                System.Boolean result = target != arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -642,7 +642,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // SIG: System.Boolean UnityEngine.SpriteRenderer.op_Implicit(UnityEngine.Object)
             {
                 UnityEngine.Object target = null;
-                System.Boolean __result = target;
+                System.Boolean result = target;
                 invoker.Invoke(null, target);
             }
             invoker.Invoke(null);
@@ -656,7 +656,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target == arg0;
+                System.Boolean result = target == arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -670,7 +670,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target != arg0;
+                System.Boolean result = target != arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -683,7 +683,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // SIG: System.Boolean UnityEngine.Sprite.op_Implicit(UnityEngine.Object)
             {
                 UnityEngine.Object target = null;
-                System.Boolean __result = target;
+                System.Boolean result = target;
                 invoker.Invoke(null, target);
             }
             invoker.Invoke(null);
@@ -697,7 +697,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target == arg0;
+                System.Boolean result = target == arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -711,7 +711,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target != arg0;
+                System.Boolean result = target != arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -726,7 +726,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // SIG: System.Boolean UnityEngine.U2D.Light2DBase.op_Implicit(UnityEngine.Object)
             {
                 UnityEngine.Object target = null;
-                System.Boolean __result = target;
+                System.Boolean result = target;
                 invoker.Invoke(null, target);
             }
             invoker.Invoke(null);
@@ -740,7 +740,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target == arg0;
+                System.Boolean result = target == arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -754,7 +754,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target != arg0;
+                System.Boolean result = target != arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -768,7 +768,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // SIG: System.Boolean UnityEngine.U2D.SpriteAtlas.op_Implicit(UnityEngine.Object)
             {
                 UnityEngine.Object target = null;
-                System.Boolean __result = target;
+                System.Boolean result = target;
                 invoker.Invoke(null, target);
             }
             invoker.Invoke(null);
@@ -782,7 +782,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target == arg0;
+                System.Boolean result = target == arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -796,7 +796,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 UnityEngine.Object target = null;
                 UnityEngine.Object arg0 = null;
-                System.Boolean __result = target != arg0;
+                System.Boolean result = target != arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -815,7 +815,7 @@ namespace Unity.VisualScripting.Generated.Aot
                 // because the body never runs.
                 var target = default(UnityEngine.SceneManagement.Scene);
                 var arg0 = default(UnityEngine.SceneManagement.Scene);
-                System.Boolean __result = target == arg0;
+                System.Boolean result = target == arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -831,7 +831,7 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 var target = default(UnityEngine.SceneManagement.Scene);
                 var arg0 = default(UnityEngine.SceneManagement.Scene);
-                System.Boolean __result = target != arg0;
+                System.Boolean result = target != arg0;
                 invoker.Invoke(null, target, arg0);
             }
             invoker.Invoke(null);
@@ -846,7 +846,7 @@ namespace Unity.VisualScripting.Generated.Aot
                 UnityEngine.Object target = null;
                 // PlayerConnection also gets its bool conversion from UnityEngine.Object, so this
                 // stub has the same shape as the other engine object ones.
-                System.Boolean __result = target;
+                System.Boolean result = target;
                 invoker.Invoke(null, target);
             }
             invoker.Invoke(null);
